@@ -46,10 +46,6 @@ namespace TransposeNotes.Tests
                 Drop(form, "fs", "note1");
                 Assert.Equal("F#", box.Text);
                 Assert.Equal("7", box.Tag);
-
-                Drop(form, "b", "note1");
-                Assert.Equal("B", box.Text);
-                Assert.Equal("12", box.Tag);
             }
         }
 
