@@ -72,6 +72,9 @@ namespace TransposeNotes
         /// <param name="e">This is not used.</param>
         private void Transpose_Click(object sender, EventArgs e)
         {
+            if (note1.Tag == null || note2.Tag == null || note3.Tag == null || note4.Tag == null || note5.Tag == null || note6.Tag == null || note7.Tag == null || note8.Tag == null)
+                return;
+
             int[] keys = { Convert.ToInt32(note1.Tag.ToString()), Convert.ToInt32(note2.Tag.ToString()), Convert.ToInt32(note3.Tag.ToString()), Convert.ToInt32(note4.Tag.ToString()), Convert.ToInt32(note5.Tag.ToString()), Convert.ToInt32(note6.Tag.ToString()), Convert.ToInt32(note7.Tag.ToString()), Convert.ToInt32(note8.Tag.ToString()) };
 
             int i = 0;

@@ -56,11 +56,16 @@ namespace TransposeNotes.Tests
             {
                 form.Show();
                 var scale = new[] { "c", "d", "e", "f", "g", "a", "b", "c" };
-                for (int k = 0; k < scale.Length; k++)
+                for (int k = 0; k < scale.Length - 1; k++)
                 {
                     Drop(form, scale[k], "note" + (k + 1));
                 }
 
+                // With a Scale box still empty, Transpose leaves the rows as they are.
+                Find<Button>(form, "Transpose").PerformClick();
+                Assert.Equal("Scale", Find<Label>(form, "labelRow1").Text);
+
+                Drop(form, scale[7], "note8");
                 Find<Button>(form, "Transpose").PerformClick();
 
                 Assert.Equal("C D E F G A B C", Row(form, 1));
