@@ -17,7 +17,7 @@ namespace TransposeNotes
 
         private void DragNoteButton(object sender, MouseEventArgs e)
         {
-            (sender as Button).DoDragDrop(sender as Button, DragDropEffects.Copy | DragDropEffects.Move);
+            (sender as Button).DoDragDrop(sender, DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         private void DragDropKey(object sender, DragEventArgs e)
